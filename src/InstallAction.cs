@@ -6,8 +6,8 @@ namespace SybeRel
     {
         /// <summary>
         /// MSI values that do not start with "http" in any case get the download base prefixed, so
-        /// "setup.msi" becomes a full URL. Product codes are stored unchanged. Any other type
-        /// throws here.
+        /// "setup.msi" becomes a full URL. Product codes and OpenURL pages are stored unchanged.
+        /// Any other type throws here.
         /// </summary>
         public InstallAction(InstallActionType installActionType, string value, string displayName)
         {
@@ -24,7 +24,8 @@ namespace SybeRel
 
                 case InstallActionType.UninstallMSI:
                 case InstallActionType.DotNet40Client:
-                    //This is a product code, don't touch it
+                case InstallActionType.OpenURL:
+                    //This is a product code or a web page, don't touch it
                     break;
 
                 default:
