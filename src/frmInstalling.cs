@@ -73,6 +73,8 @@ namespace SybeRel
             if (Globals.Closing)
                 return;
 
+            // InstallMSI hides the form while msiexec shows its own screens, so show it again.
+            Visible = true;
             _InstallActionIndex++;
             // The previous action's size is credited only now that it has ended.
             _BytesDone += _BytesDoing;
@@ -156,7 +158,7 @@ namespace SybeRel
             if (Globals.Closing)
                 return;
 
-            if (!Globals.IsProductInstalled(productCode)) {
+            if (Globals.IsProductInstalled(productCode)) {
                 Globals.LogDebug("Doing uninstall: " + productCode);
                 ProcessStartInfo startInfo = new ProcessStartInfo();
                 // Quotes are stripped so the product code stays one quoted argument.
