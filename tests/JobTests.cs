@@ -56,6 +56,7 @@ namespace SybeRel.Tests
             int before = File.Exists(LogFile) ? File.ReadAllLines(LogFile).Length : 0;
 
             var form = new frmInstalling();
+            form.FormClosing += delegate { VisibleWhenClosing = form.Visible; };
             form.Show();
             while (!form.IsDisposed)
             {
@@ -66,6 +67,7 @@ namespace SybeRel.Tests
             return File.ReadAllLines(LogFile).Skip(before).Select(line => line.Split('\t')[1]).ToArray();
         }
 
+        static bool VisibleWhenClosing;
         static readonly string InstalledProducts = Path.GetTempFileName();
         const string OldProduct = "{6E2B7C41-3F0A-4D95-8B1E-52C9A7D0F318}";
         const string CaptureProduct = "{CDD68DE2-7395-4C35-BD72-E0CFCCB279ED}";
@@ -89,6 +91,8 @@ namespace SybeRel.Tests
             Assert.Contains("Install MSI - skipping MSI, product already installed: https://download.vendor.example/TalsatecCapture.msi", log);
             Assert.Contains("Doing open url: https://www.example.com/syberel/welcome-nl", log);
             Assert.Equal("FINISHED ALL ITEMS", log.Last());
+            // The MSI with its own UI hid the window, which shows the completion message again.
+            Assert.True(VisibleWhenClosing);
             Assert.Equal(new[] { CaptureProduct }, File.ReadAllLines(InstalledProducts));
             Assert.True(Globals.Closing);
         }
