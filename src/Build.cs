@@ -32,7 +32,7 @@ namespace SybeRel
         }
 
         /// <summary>
-        /// Empty until SelectOptionByID picks an option.
+        /// Null until SelectOptionByID picks an option.
         /// </summary>
         public List<InstallAction> InstallActions
         {
