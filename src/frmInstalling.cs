@@ -321,9 +321,9 @@ namespace SybeRel
             Globals.LogDebug("Finished MSI action (install/uninstall etc.)");
 
             Process proc = (Process)sender;
-            // 1614 is the Windows Installer "product uninstalled" code and counts as success, like
-            // 0.
-            if ((proc.ExitCode == 0) || (proc.ExitCode == 1614))
+            // 1614 is the Windows Installer "product uninstalled" code and 3010 "success, restart
+            // required", which /norestart leaves to the user; both count as success, like 0.
+            if ((proc.ExitCode == 0) || (proc.ExitCode == 1614) || (proc.ExitCode == 3010))
             {
                 Globals.LogDebug("MSI returned success, progressing to next item.");
                 progressOnPlease = true;
@@ -359,6 +359,7 @@ namespace SybeRel
                 else
                     Close();
             }
+            proc.Dispose();
 
             if (progressOnPlease)
             {

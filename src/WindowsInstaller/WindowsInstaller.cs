@@ -65,13 +65,13 @@ namespace WindowsInstaller
 		FormatSize = 0x00080000,
 		UsersLanguage = 0x00100000,
 
-		MultiLine = 0x00001000,
+		MultiLine = 0x00010000,
 		PasswordInput = 0x00200000,
 
 		/// <summary>
-		/// This shares the MultiLine bit 0x1000.
+		/// This shares the MultiLine bit 0x10000.
 		/// </summary>
-		Progress95 = 0x00001000,
+		Progress95 = 0x00010000,
 
 		RemovableVolume = 0x00010000,
 		FixedVolume = 0x00020000,
@@ -152,7 +152,10 @@ namespace WindowsInstaller
 		Direct = 2,
 		Create = 3,
 		CreateDirect = 4,
-		PatchFile = 8
+		/// <summary>
+		/// 32 / sizeof(TCHAR): 16 for the Unicode functions that CharSet.Auto calls, 32 for ANSI.
+		/// </summary>
+		PatchFile = 16
 	}
 
 	internal enum MsiDbState
