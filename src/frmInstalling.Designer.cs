@@ -27,10 +27,10 @@ namespace SybeRel {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmInstalling));
             this.lblProgress = new System.Windows.Forms.Label();
             this.prgInstall = new System.Windows.Forms.ProgressBar();
-            this.pictureBox1 = new System.Windows.Forms.PictureBox();
+            this.picProgress = new System.Windows.Forms.PictureBox();
             this.btnCancel = new System.Windows.Forms.Button();
             this.tmrClose = new System.Windows.Forms.Timer(this.components);
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.picProgress)).BeginInit();
             this.SuspendLayout();
             // 
             // lblProgress
@@ -53,16 +53,16 @@ namespace SybeRel {
             this.prgInstall.Size = new System.Drawing.Size(515, 35);
             this.prgInstall.TabIndex = 1;
             // 
-            // pictureBox1
+            // picProgress
             // 
-            this.pictureBox1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.pictureBox1.Image = global::SybeRel.Properties.Resources.progress;
-            this.pictureBox1.Location = new System.Drawing.Point(515, 21);
-            this.pictureBox1.Name = "pictureBox1";
-            this.pictureBox1.Size = new System.Drawing.Size(32, 32);
-            this.pictureBox1.SizeMode = System.Windows.Forms.PictureBoxSizeMode.AutoSize;
-            this.pictureBox1.TabIndex = 2;
-            this.pictureBox1.TabStop = false;
+            this.picProgress.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.picProgress.Image = global::SybeRel.Properties.Resources.progress;
+            this.picProgress.Location = new System.Drawing.Point(515, 21);
+            this.picProgress.Name = "picProgress";
+            this.picProgress.Size = new System.Drawing.Size(32, 32);
+            this.picProgress.SizeMode = System.Windows.Forms.PictureBoxSizeMode.AutoSize;
+            this.picProgress.TabIndex = 2;
+            this.picProgress.TabStop = false;
             // 
             // btnCancel
             // 
@@ -90,7 +90,7 @@ namespace SybeRel {
             this.ClientSize = new System.Drawing.Size(580, 127);
             this.ControlBox = false;
             this.Controls.Add(this.btnCancel);
-            this.Controls.Add(this.pictureBox1);
+            this.Controls.Add(this.picProgress);
             this.Controls.Add(this.prgInstall);
             this.Controls.Add(this.lblProgress);
             this.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -103,7 +103,7 @@ namespace SybeRel {
             this.Text = "Talsatec";
             this.TopMost = true;
             this.Load += new System.EventHandler(this.frmProgress_Load);
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.picProgress)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
 
@@ -113,7 +113,7 @@ namespace SybeRel {
 
         private System.Windows.Forms.Label lblProgress;
         private System.Windows.Forms.ProgressBar prgInstall;
-        private System.Windows.Forms.PictureBox pictureBox1;
+        private System.Windows.Forms.PictureBox picProgress;
         private System.Windows.Forms.Button btnCancel;
         private System.Windows.Forms.Timer tmrClose;
     }

@@ -84,7 +84,7 @@ namespace SybeRel
                 Globals.LogDebug("FINISHED ALL ITEMS");
                 _BytesDone = _BytesTotal;
                 prgInstall.Value = prgInstall.Maximum;
-                pictureBox1.Visible = false;
+                picProgress.Visible = false;
                 UIData ui;
                 // The completion text must be shown before Closing is set, since UpdateProgressUI
                 // ignores calls once it is.
@@ -103,37 +103,37 @@ namespace SybeRel
             }
             else {
                 Globals.LogDebug("Progressing to next item: " + _InstallActionIndex.ToString());
-                var build = Program.Build.InstallActions[_InstallActionIndex];
-                _BytesDoing = build.Size;
+                var installAction = Program.Build.InstallActions[_InstallActionIndex];
+                _BytesDoing = installAction.Size;
 
                 try {
                     // The remaining size includes the current action and is shown in whole MB, so
                     // 52,428,800 bytes left shows "50MB remaining".
-                    UpdateProgressUI(build.DisplayName + " (" + (_InstallActionIndex + 1).ToString() + "/" + Program.Build.InstallActions.Count.ToString() + ") " + ((((long)(_BytesTotal - _BytesDone)) / (1024 * 1024)).ToString()) + "MB remaining", btnCancel.Text, _InstallActionIndex);
+                    UpdateProgressUI(installAction.DisplayName + " (" + (_InstallActionIndex + 1).ToString() + "/" + Program.Build.InstallActions.Count.ToString() + ") " + ((((long)(_BytesTotal - _BytesDone)) / (1024 * 1024)).ToString()) + "MB remaining", btnCancel.Text, _InstallActionIndex);
                 }
                 catch {
                     UpdateProgressUI("Installing...", btnCancel.Text, _InstallActionIndex);
                 }
-                Globals.LogDebug("Current Item Action Type: " + build.Type.ToString());
-                switch (build.Type) {
+                Globals.LogDebug("Current Item Action Type: " + installAction.Type.ToString());
+                switch (installAction.Type) {
                     case InstallActionType.MSI:
-                        InstallMSI(build.Value, false, false);
+                        InstallMSI(installAction.Value, false, false);
                         break;
 
                     case InstallActionType.MSIWithUI:
-                        InstallMSI(build.Value, false, true);
+                        InstallMSI(installAction.Value, false, true);
                         break;
 
                     case InstallActionType.MSIRequiringNoRestart:
-                        InstallMSI(build.Value, true, false);
+                        InstallMSI(installAction.Value, true, false);
                         break;
 
                     case InstallActionType.UninstallMSI:
-                        Uninstall(build.Value);
+                        Uninstall(installAction.Value);
                         break;
 
                     case InstallActionType.OpenURL:
-                        OpenUrl(build.Value);
+                        OpenUrl(installAction.Value);
                         break;
                 }
             }
