@@ -109,7 +109,7 @@ namespace SybeRel
                 try {
                     // The remaining size includes the current action and is shown in whole MB, so
                     // 52,428,800 bytes left shows "50MB remaining".
-                    UpdateProgressUI(installAction.DisplayName + " (" + (_InstallActionIndex + 1).ToString() + "/" + Program.Build.InstallActions.Count.ToString() + ") " + ((((long)(_BytesTotal - _BytesDone)) / (1024 * 1024)).ToString()) + "MB remaining", btnCancel.Text, _InstallActionIndex);
+                    UpdateProgressUI(installAction.DisplayName + " (" + (_InstallActionIndex + 1).ToString() + "/" + Program.Build.InstallActions.Count.ToString() + ") " + ((_BytesTotal - _BytesDone) / (1024 * 1024)).ToString() + "MB remaining", btnCancel.Text, _InstallActionIndex);
                 }
                 catch {
                     UpdateProgressUI("Installing...", btnCancel.Text, _InstallActionIndex);
@@ -274,7 +274,7 @@ namespace SybeRel
                     // The form is TopMost, so it is hidden while msiexec shows its own screens.
                     this.Hide();
                 }
-                Process proc = (new Process());
+                Process proc = new Process();
                 proc.StartInfo = startInfo;
                 proc.EnableRaisingEvents = true;
                 proc.Exited += new EventHandler(proc_Exited);
