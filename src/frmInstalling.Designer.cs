@@ -102,7 +102,7 @@ namespace SybeRel {
             this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
             this.Text = "Talsatec";
             this.TopMost = true;
-            this.Load += new System.EventHandler(this.frmProgress_Load);
+            this.Load += new System.EventHandler(this.frmInstalling_Load);
             ((System.ComponentModel.ISupportInitialize)(this.picProgress)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();

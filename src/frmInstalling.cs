@@ -186,7 +186,7 @@ namespace SybeRel
             }
         }
 
-        private void frmProgress_Load(object sender, EventArgs e)
+        private void frmInstalling_Load(object sender, EventArgs e)
         {
             if (Globals.Closing)
                 return;

@@ -16,7 +16,7 @@ namespace SybeRel
             Close();
         }
 
-        private void frmMain_Load(object sender, EventArgs e)
+        private void frmLicence_Load(object sender, EventArgs e)
         {
             // Reset on load, so closing the window any way other than the install button leaves
             // UserProceeded false.

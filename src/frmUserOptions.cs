@@ -42,7 +42,7 @@ namespace SybeRel
 			LaunchInstallation();
 		}
 
-		private void frmMain_Load(object sender, System.EventArgs e)
+		private void frmUserOptions_Load(object sender, System.EventArgs e)
 		{
 			//read the database of URLs
 			try
@@ -252,7 +252,7 @@ namespace SybeRel
             this.Name = "frmUserOptions";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "SybeRel";
-            this.Load += new System.EventHandler(this.frmMain_Load);
+            this.Load += new System.EventHandler(this.frmUserOptions_Load);
             ((System.ComponentModel.ISupportInitialize)(this.picBackground)).EndInit();
             this.ResumeLayout(false);
 

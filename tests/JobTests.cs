@@ -19,7 +19,7 @@ namespace SybeRel.Tests
         public static readonly string LogFile = Path.GetTempPath() + "\\SybeRel.log";
 
         /// <summary>
-        /// Loads the embedded product database and the cr_nl build as frmUserOptions.frmMain_Load does.
+        /// Loads the embedded product database and the cr_nl build as frmUserOptions.frmUserOptions_Load does.
         /// </summary>
         static void LoadBuild()
         {
