@@ -13,7 +13,7 @@ namespace WindowsInstaller
 		public uint HighDateTime;
 	}
 
-	internal enum MsiAdvertismentOptions : uint
+	internal enum MsiAdvertisementOptions : uint
 	{
 		None = 0,
 		Instance = 1
@@ -183,7 +183,7 @@ namespace WindowsInstaller
 		FollowParent = 4,
 		FavorAdvertise = 8,
 		DisallowAdvertise = 16,
-		NounSupportedAdvertise = 32,
+		NoUnsupportedAdvertise = 32,
 		All = FavorLocal | FavorSource | FollowParent | FavorAdvertise | DisallowAdvertise
 	}
 
