@@ -8,7 +8,7 @@ using Xunit;
 namespace SybeRel.Tests
 {
     /// <summary>
-    /// The rules and error paths that the jobs rest on, related cases grouped.
+    /// Captions, install steps, product codes, installer sizes and logging, with their error paths.
     /// </summary>
     public class RuleTests
     {
@@ -94,9 +94,9 @@ namespace SybeRel.Tests
         [Fact]
         public void LoggingAppendsTimestampedLines()
         {
-            int before = File.Exists(JobTests.LogFile) ? File.ReadAllLines(JobTests.LogFile).Length : 0;
+            int before = File.Exists(ProgramTests.LogFile) ? File.ReadAllLines(ProgramTests.LogFile).Length : 0;
             Globals.LogDebug("a logged line");
-            var lines = File.ReadAllLines(JobTests.LogFile);
+            var lines = File.ReadAllLines(ProgramTests.LogFile);
             Assert.Equal(before + 1, lines.Length);
             Assert.Matches(@"^\d\d \w{3} \d{4} \d\d:\d\d:\d\d\ta logged line$", lines.Last());
 
@@ -108,7 +108,7 @@ namespace SybeRel.Tests
             {
                 Program.LogError(e, Program.EVENTID_APPLICATION, EventLogEntryType.Warning);
             }
-            var error = File.ReadAllLines(JobTests.LogFile).Skip(before + 1).Select(line => line.Substring(line.IndexOf('\t') + 1)).ToArray();
+            var error = File.ReadAllLines(ProgramTests.LogFile).Skip(before + 1).Select(line => line.Substring(line.IndexOf('\t') + 1)).ToArray();
             Assert.Equal("Program Exception: 1002 Type: Warning", error[0]);
             Assert.Equal("\tMessage:boom", error[1]);
             Assert.StartsWith("\tStackTrace:", error[2]);

@@ -11,10 +11,10 @@ using Xunit;
 namespace SybeRel.Tests
 {
     /// <summary>
-    /// The program's jobs, joined as Program.Main and frmUserOptions join them. The install tests
-    /// need stubs/ on PATH, as the README's test command sets it.
+    /// The program's windows and runs, set up as Program.Main and frmUserOptions set them up. The
+    /// install tests need stubs/ on PATH, as the README's test command sets it.
     /// </summary>
-    public class JobTests
+    public class ProgramTests
     {
         public static readonly string LogFile = Path.GetTempPath() + "\\SybeRel.log";
 
