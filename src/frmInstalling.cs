@@ -15,6 +15,10 @@ namespace SybeRel
         public frmInstalling()
         {
             InitializeComponent();
+            // Mono raises Load while it creates the window, before InvokeRequired knows which
+            // thread owns it, and msiexec can exit while Load still runs. Creating the window here
+            // first lets proc_Exited hand DoNextInstall to this thread even then.
+            CreateHandle();
         }
         /// <summary>
         /// Index of the action being run. It is -1 before the first and equals the action count

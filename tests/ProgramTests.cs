@@ -57,6 +57,8 @@ namespace SybeRel.Tests
 
             var form = new frmInstalling();
             form.FormClosing += delegate { VisibleWhenClosing = form.Visible; };
+            // Load starts the first step; this keeps Load running until msiexec has exited.
+            form.Load += delegate { Thread.Sleep(500); };
             form.Show();
             while (!form.IsDisposed)
             {
