@@ -38,11 +38,7 @@ namespace SybeRel
 
             if (lblProgress.InvokeRequired || btnCancel.InvokeRequired || prgInstall.InvokeRequired)
             {
-                Object[] argss = new Object[3];
-                argss[0] = message;
-                argss[1] = buttonText;
-                argss[2] = progress;
-                this.Invoke(new UpdateUICallDelegate(UpdateProgressUI), argss);
+                this.Invoke(new UpdateUICallDelegate(UpdateProgressUI), message, buttonText, progress);
             }
             else
             {
